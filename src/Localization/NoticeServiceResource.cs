@@ -1,0 +1,7 @@
+namespace IxvoLio.NoticeService.Localization
+{
+    public class NoticeServiceResource
+    {
+
+    }
+}

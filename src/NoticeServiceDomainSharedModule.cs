@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.NoticeService
+{
+    public class NoticeServiceDomainSharedModule : AbpModule
+    {
+
+    }
+}
