@@ -10,7 +10,7 @@ namespace IxvoLio.NoticeService.Permissions
         public override void Define(IPermissionDefinitionContext context)
         {
             // Both means the group is defined for the host side and for tenants.
-            var myGroup = context.AddGroup(NoticeServicePermissions.GroupName, L("Permission:NoticeService"), MultiTenancySides.Both);
+            context.AddGroup(NoticeServicePermissions.GroupName, L("Permission:NoticeService"), MultiTenancySides.Both);
         }
 
         /// <summary>
