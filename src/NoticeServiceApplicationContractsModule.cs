@@ -1,5 +1,4 @@
 using Volo.Abp.Modularity;
-using Volo.Abp.Authorization.Permissions;
 using IxvoLio.Abp.Notice;
 
 namespace IxvoLio.NoticeService
